@@ -1,13 +1,7 @@
 using System;
 using FormNet;
-using FormNet.BaseForm;
-using FormNet.Database;
-using FormNet.Function;
-using FormNet.Style;
-using DataGridNet.Function;
 using System.Windows.Forms;
 using FastFood.Class;
-using FastFood.CRforms;
 
 namespace FastFood.UserInterFace
 {

@@ -14,7 +14,6 @@ namespace FastFood.UserInterFace
 {
     public partial class frmFaktorEdit : frmDelta
     {
-        private System.ComponentModel.IContainer components = null;
         Moshtari refMoshtari = new Moshtari();
         Forosh refForosh = new Forosh();
         DataTable dtForosh = new DataTable();

@@ -456,12 +456,13 @@ namespace FastFood.UserInterFace
                 this.Close();
             }
 
-            // KeyValue 65 to 90 covers the letters A to Z. 91 and 92 are the Windows keys; they
+            // KeyCode 65 to 90 covers the letters A to Z, whatever modifier is held (KeyValue holds
+            // the modifiers too under Mono). 91 and 92 are the Windows keys; they
             // also fall in this range and are passed to the lookup as characters.
-            if (e.KeyValue >= 65 && e.KeyValue <= 92)
+            if ((int)e.KeyCode >= 65 && (int)e.KeyCode <= 92)
             {
                 string Detect = "";
-                char cha = (Char)e.KeyValue;
+                char cha = (Char)e.KeyCode;
                 // When Ctrl and Shift are both held, Shift wins, because it is assigned last. Alt
                 // is not part of the lookup key; it only switches the action from adding to
                 // removing.
@@ -545,7 +546,7 @@ namespace FastFood.UserInterFace
         private void frmFaktorEdit_KeyUp(object sender, KeyEventArgs e)
         {
             // 18 is the Alt (Menu) key code; releasing it clears the AltPress flag.
-            if (e.KeyValue == 18)
+            if ((int)e.KeyCode == 18)
                 AltPress = false;
         }
 

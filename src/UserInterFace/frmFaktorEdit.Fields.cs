@@ -1,14 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BankLib;
-using BankLib.Classes;
-using BankLib.FormReports;
-using BankLib.Systems;
 using FormNet;
-
-using Globals;
-using FarsiLibrary.Utils;
 
 namespace FastFood.UserInterFace
 {

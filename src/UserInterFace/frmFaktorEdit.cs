@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 
 namespace FastFood.UserInterFace
 {
@@ -314,11 +313,6 @@ namespace FastFood.UserInterFace
         private string b;
         private string c;
         private int d;
-        /// <summary>
-        /// Only what has been added to this container is released in Dispose. Any component created
-        /// without it must be disposed separately.
-        /// </summary>
-        private IContainer components;
         #endregion
 
         #region Methods...

@@ -43,6 +43,7 @@ namespace FastFood.UserInterFace
                 {
                     FastFood.DataAccessLayer.Register dalRegister = new FastFood.DataAccessLayer.Register();
                     dalRegister.Restart();
+                    dtUsers = refUser.SelectAll();
 
                     MessageBox.Show("پاكسازي انجام شد", "پاكسازي انجام شد", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txtPassword.Text = "123";
