@@ -59,7 +59,8 @@ CREATE TABLE tblForosh (
   KEY (DateForosh, Number)
 ) DEFAULT CHARSET = utf8mb4;
 
--- The cash box; TypeTarakonesh 1 is cash received.
+-- The cash box; TypeTarakonesh 1 is cash received. A row not booked from an invoice has no
+-- NumberForosh or DateForosh.
 CREATE TABLE tblSandogh (
   Id INT AUTO_INCREMENT PRIMARY KEY,
   DateTarakonesh VARCHAR(10) NOT NULL,
@@ -171,14 +172,14 @@ CREATE PROCEDURE tblSandogh_DeleteAuto(DateForosh VARCHAR(10), NumberForosh VARC
 CREATE PROCEDURE tblSandogh_Insert(DateTarakonesh VARCHAR(10), TimeTarakonesh VARCHAR(5), TypeTarakonesh VARCHAR(20),
   Price VARCHAR(30), Details VARCHAR(300), NumberForosh VARCHAR(20), DateForosh VARCHAR(10), Description VARCHAR(100))
   INSERT INTO tblSandogh (DateTarakonesh, TimeTarakonesh, TypeTarakonesh, Price, Details, NumberForosh, DateForosh, Description)
-  VALUES (DateTarakonesh, TimeTarakonesh, TypeTarakonesh, Price, Details, NumberForosh, DateForosh, Description) //
+  VALUES (DateTarakonesh, TimeTarakonesh, TypeTarakonesh, Price, Details, NULLIF(NumberForosh, ''), NULLIF(DateForosh, ''), Description) //
 
 CREATE PROCEDURE tblSandogh_Update(Id VARCHAR(20), DateTarakonesh VARCHAR(10), TimeTarakonesh VARCHAR(5),
   TypeTarakonesh VARCHAR(20), Price VARCHAR(30), Details VARCHAR(300), NumberForosh VARCHAR(20),
   DateForosh VARCHAR(10), Description VARCHAR(100))
   UPDATE tblSandogh s SET s.DateTarakonesh = DateTarakonesh, s.TimeTarakonesh = TimeTarakonesh,
-    s.TypeTarakonesh = TypeTarakonesh, s.Price = Price, s.Details = Details, s.NumberForosh = NumberForosh,
-    s.DateForosh = DateForosh, s.Description = Description
+    s.TypeTarakonesh = TypeTarakonesh, s.Price = Price, s.Details = Details, s.NumberForosh = NULLIF(NumberForosh, ''),
+    s.DateForosh = NULLIF(DateForosh, ''), s.Description = Description
   WHERE s.Id = Id //
 
 -- One invoice's lines for printing.
