@@ -23,9 +23,7 @@ namespace FastFood.Tests
 
         void LogIn(string userName, string password)
         {
-            Ui.Get<TextBox>(login, "txtUserName").Text = userName;
-            Ui.Get<TextBox>(login, "txtPassword").Text = password;
-            login.btnLogin.PerformClick();
+            Ui.LogIn(login, userName, password);
         }
 
         [Fact]

@@ -140,6 +140,31 @@ namespace FastFood.Tests
 
         public static T Open<T>(string name) where T : Form { return (T)Application.OpenForms[name]; }
 
+        public static void LogIn(UserInterFace.frmLogin login, string userName, string password)
+        {
+            Get<TextBox>(login, "txtUserName").Text = userName;
+            Get<TextBox>(login, "txtPassword").Text = password;
+            login.btnLogin.PerformClick();
+        }
+
+        /// <summary>Starts the program as a user does: the login form, then the main window.</summary>
+        public static UserInterFace.frmMain Start(string userName = "delta", string password = "123")
+        {
+            UserInterFace.frmLogin login = new UserInterFace.frmLogin();
+            login.Show();
+            LogIn(login, userName, password);
+            return Open<UserInterFace.frmMain>("frmMain");
+        }
+
+        /// <summary>Opens a new sales invoice from the main window.</summary>
+        public static UserInterFace.frmFaktorEdit NewInvoice(UserInterFace.frmMain main)
+        {
+            main.btnNewFaktor.PerformClick();
+            return Open<UserInterFace.frmFaktorEdit>("frmFaktorEdit");
+        }
+
+        public static string Today() { return new Class.PersianDate().GetPersianNow(); }
+
         /// <summary>Disposes every form left open, without the events of a user's closing.</summary>
         public static void CloseAll()
         {
