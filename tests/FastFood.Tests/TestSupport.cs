@@ -93,7 +93,8 @@ namespace FastFood.Tests
                     else if (form.Visible && actions.TryGetValue(form.Name, out action))
                     {
                         actions.Remove(form.Name);
-                        action(form);
+                        // Outside this tick, so that message boxes the action opens are answered.
+                        form.BeginInvoke((MethodInvoker)(() => action(form)));
                     }
                 }
             };
