@@ -7,7 +7,7 @@ here=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 mariadb-admin ping >/dev/null 2>&1 || service mariadb start >/dev/null || exit 1
 mariadb -e "CREATE USER IF NOT EXISTS 'fastfood'@'localhost' IDENTIFIED BY 'fastfood';
   CREATE USER IF NOT EXISTS 'fastfood'@'127.0.0.1' IDENTIFIED BY 'fastfood';
-  GRANT ALL ON *.* TO 'fastfood'@'localhost'; GRANT ALL ON *.* TO 'fastfood'@'127.0.0.1';" || exit 1
+  GRANT ALL ON \`FastFood%\`.* TO 'fastfood'@'localhost'; GRANT ALL ON \`FastFood%\`.* TO 'fastfood'@'127.0.0.1';" || exit 1
 for database in "$@"; do
   if [ -z "$(mariadb -N -e "SHOW DATABASES LIKE '$database'")" ]; then
     mariadb -e "CREATE DATABASE \`$database\` CHARACTER SET utf8mb4" && mariadb "$database" < "$here/src/Database/FastFood.sql" || exit 1

@@ -31,7 +31,7 @@ namespace FastFood.UserInterFace
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The code goes unquoted into the invoice's customer filter, so it must be a whole number.
-            if (txtCodeMoshtari.Text == "" || !SetInterface.IsInteger(txtCodeMoshtari.Text))
+            if (!SetInterface.IsInteger(txtCodeMoshtari.Text))
             {
                 MessageBox.Show("كد مشترك بايد يك عدد صحيح باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

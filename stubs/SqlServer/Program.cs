@@ -115,20 +115,20 @@ namespace SqlServer
         {
             int max = packetSize - 8;
             byte packetId = 1;
-            for (int offset = 0; offset < payload.Length || offset == 0; offset += max)
+            int offset = 0;
+            do
             {
                 int length = Math.Min(max, payload.Length - offset);
-                bool last = offset + length >= payload.Length;
                 byte[] packet = new byte[length + 8];
                 packet[0] = Reply;
-                packet[1] = (byte)(last ? 0x01 : 0x00);
+                packet[1] = (byte)(offset + length >= payload.Length ? 0x01 : 0x00);
                 packet[2] = (byte)((length + 8) >> 8);
                 packet[3] = (byte)(length + 8);
                 packet[6] = packetId++;
                 Buffer.BlockCopy(payload, offset, packet, 8, length);
                 stream.Write(packet, 0, packet.Length);
-                if (last) break;
-            }
+                offset += length;
+            } while (offset < payload.Length);
         }
 
         static byte[] PreLoginReply()

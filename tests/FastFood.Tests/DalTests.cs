@@ -87,7 +87,7 @@ namespace FastFood.Tests
             SqlException error = Assert.Throws<SqlException>(() =>
                 new Forosh().Insert("1", "1", "1405/02/10", "13:05", "x", "1", "1", "", "False", "0", "9", "False"));
             Assert.Contains("Number", error.Message);
-            Assert.Equal(1, error.Errors.Count);
+            Assert.Single(error.Errors);
         }
 
         [Fact]
