@@ -23,8 +23,10 @@ namespace FastFood.UserInterFace
             // 
             // dgv
             // 
+            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgv.Location = new System.Drawing.Point(12, 12);
             this.dgv.Name = "dgv";
+            this.dgv.RowTemplate.Height = 32;
             this.dgv.Size = new System.Drawing.Size(760, 380);
             this.dgv.TabIndex = 0;
             this.dgv.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgv_DataBindingComplete);
