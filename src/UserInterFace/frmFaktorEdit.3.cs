@@ -236,8 +236,8 @@ namespace FastFood.UserInterFace
                 MessageBox.Show("شماره اشتراك مشتري پيدا نشد", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
         /// <summary>
-        /// The filter puts the code in without quotes, so text that is not numeric makes the filter
-        /// expression invalid. A match fills all customer fields from the first row, and no match
+        /// The filter puts the code in without quotes, so it takes a numeric code; its callers pass
+        /// no empty one. A match fills all customer fields from the first row, and no match
         /// clears them.
         /// </summary>
         public bool FindMoshtarekNumber(string CodeMoshtarek)
@@ -426,8 +426,9 @@ namespace FastFood.UserInterFace
         {
             string error = "";
             // Besides validating, this call reloads the customer fields and IdMoshtari from the
-            // code. When the code is not found it clears them and sets IdMoshtari to "0".
-            bool valid = FindMoshtarekNumber(txtCodeMoshtarek.Text);
+            // code. When the code is not found it clears them and sets IdMoshtari to "0". An empty
+            // code is left to the check below.
+            bool valid = txtCodeMoshtarek.Text == "" || FindMoshtarekNumber(txtCodeMoshtarek.Text);
             if (!valid)
                 error += "كد مشترك نا معتبر است" + '\n';
             if (txtCodeMoshtarek.TextValue == 0)

@@ -155,11 +155,14 @@ namespace FastFood.Tests
             invoice.txtNumber.Text = "1";
             invoice.txtCodeMoshtarek.Text = "99";
             save.PerformClick();
+            invoice.txtCodeMoshtarek.Text = "";
+            Ui.Press(invoice, Keys.F4);
 
-            Assert.Equal(3, dialogs.Messages.Count);
+            Assert.Equal(4, dialogs.Messages.Count);
             Assert.Contains("موردي وارد نشده است", dialogs.Messages[0]);
             Assert.Contains("شماره وارد نشده است", dialogs.Messages[1]);
             Assert.Contains("كد مشترك نا معتبر است", dialogs.Messages[2]);
+            Assert.Contains("كد مشترك وارد نشده است", dialogs.Messages[3]);
             Assert.False(invoice.IsDisposed);
             Assert.Equal("0", Db.Value("SELECT COUNT(*) FROM tblForosh"));
         }
