@@ -38,7 +38,7 @@ namespace SqlServer
     /// <summary>One client connection and the MariaDB connection that serves it.</summary>
     class Session
     {
-        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, SqlBatch = 0x01, Attention = 0x06, Reply = 0x04;
+        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, Attention = 0x06, Reply = 0x04;
         const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
         // SQL_Latin1_General_CP1_CI_AS: the collation sent with every text column.
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
@@ -220,7 +220,8 @@ namespace SqlServer
             {
                 return ErrorReply(0xFE, ex is MySqlException ? ((MySqlException)ex).Number : 50000, ex.Message, procedure);
             }
-            reply.Token(0x79, BitConverter.GetBytes(0)); // return status
+            reply.Byte(0x79); // return status
+            reply.UInt32(0);
             reply.Done(0xFE, 0, 0, 0);
             return reply.ToArray();
         }
@@ -312,7 +313,7 @@ namespace SqlServer
         public void Token(byte token, byte[] body)
         {
             Byte(token);
-            if (token != 0x79) UInt16(body.Length);
+            UInt16(body.Length);
             Bytes(body);
         }
 
