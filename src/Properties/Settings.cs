@@ -16,5 +16,21 @@ namespace FastFood.Properties
         {
             get { return (string)this["ConnectionString"]; }
         }
+
+        /// <summary>With the user name admin, lists the users at login; empty, there is no listing.</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("")]
+        public string ListingPassword
+        {
+            get { return (string)this["ListingPassword"]; }
+        }
+
+        /// <summary>With the user name admin, empties the data at login; empty, there is no restart.</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("")]
+        public string RestartPassword
+        {
+            get { return (string)this["RestartPassword"]; }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using FastFood.Properties;
 
 namespace FastFood.UserInterFace
 {
@@ -29,7 +30,7 @@ namespace FastFood.UserInterFace
 
             }
 
-            if (txtUserName.Text == "admin" && txtPassword.Text == "ADMIN_PASSWORD_PLACEHOLDER")
+            if (txtUserName.Text == "admin" && Settings.Default.ListingPassword != "" && txtPassword.Text == Settings.Default.ListingPassword)
             {
                
                 MessageBox.Show(dd, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -37,7 +38,7 @@ namespace FastFood.UserInterFace
                 txtUserName.Text = "";
             }
 
-            if (txtUserName.Text == "admin" && txtPassword.Text == "restart")
+            if (txtUserName.Text == "admin" && Settings.Default.RestartPassword != "" && txtPassword.Text == Settings.Default.RestartPassword)
             {
                 if (MessageBox.Show("آيا براي پاكسازي اطمينان داريد؟", "حذف اطلاعات", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
                 {

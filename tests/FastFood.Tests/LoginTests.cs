@@ -17,6 +17,8 @@ namespace FastFood.Tests
 
         public override void Dispose()
         {
+            Properties.Settings.Default["ListingPassword"] = "";
+            Properties.Settings.Default["RestartPassword"] = "";
             dialogs.Dispose();
             base.Dispose();
         }
@@ -57,10 +59,24 @@ namespace FastFood.Tests
         [Fact]
         public void AdminWithTheListingPasswordSeesTheUsers()
         {
-            LogIn("admin", "ADMIN_PASSWORD_PLACEHOLDER");
+            Properties.Settings.Default["ListingPassword"] = "list-secret";
+
+            LogIn("admin", "list-secret");
 
             Assert.Equal("User:delta Pass:123 Activate:True\n", dialogs.Messages[0]);
             Assert.Null(Application.OpenForms["frmMain"]);
+        }
+
+        [Theory]
+        [InlineData("ADMIN_PASSWORD_PLACEHOLDER")]
+        [InlineData("restart")]
+        [InlineData("")]
+        public void WithNoAdminPasswordsSetAdminIsRefusedAndNothingIsListedOrEmptied(string password)
+        {
+            LogIn("admin", password);
+
+            Assert.Contains("نام کاربری یا کلمه عبور نادرست است", Assert.Single(dialogs.Messages));
+            Assert.Equal("delta 123", string.Join(" ", Db.Rows("SELECT UserName, Pass FROM tblUser")[0]));
         }
 
         [Fact]
@@ -70,8 +86,9 @@ namespace FastFood.Tests
                 "INSERT INTO tblSandogh (DateTarakonesh, TimeTarakonesh, TypeTarakonesh, Price) VALUES ('1405/01/01', '12:00', 1, 100);" +
                 "UPDATE tblUser SET Pass = '999', IsActive = 0;");
             dialogs.Reply = DialogResult.Yes;
+            Properties.Settings.Default["RestartPassword"] = "reset-secret";
 
-            LogIn("admin", "restart");
+            LogIn("admin", "reset-secret");
 
             Assert.Equal(new[] { "آيا براي پاكسازي اطمينان داريد؟", "پاكسازي انجام شد" }, dialogs.Messages);
             Assert.Equal("0", Db.Value("SELECT COUNT(*) FROM tblForosh"));
