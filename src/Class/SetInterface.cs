@@ -53,9 +53,9 @@ namespace FastFood.Class
                 LoadSkin(t);
                 if (t is Label)
                 {
-                    // A label named lblTitle ends this whole level of the walk: controls after it
-                    // in the same container are left unstyled.
-                    if (t.Name == "lblTitle") return;
+                    // A label named lblTitle keeps its own look; the controls after it are still
+                    // styled.
+                    if (t.Name == "lblTitle") continue;
                     // Charset 178 is the Arabic GDI charset, which the Persian fonts used
                     // throughout need.
                     t.Font = new Font("B Roya", 12, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
