@@ -385,9 +385,7 @@ namespace FastFood.UserInterFace
             bool Result = Save();
             if (Result == false)
                 return;
-            // PrintDoc runs twice, so each enabled printer slot gets two print jobs, each with its
-            // configured number of copies.
-            PrintDoc();
+            // Each enabled printer slot gets one print job with its configured number of copies.
             PrintDoc();
             NumberPre = null;
             IdMoshtari = "0";

@@ -51,12 +51,12 @@ namespace FastFood.Tests
         }
 
         [Fact]
-        public void F2PrintsTheInvoiceTwice()
+        public void F2PrintsTheInvoiceOnceToEachPrinterThatIsOn()
         {
             Ui.Press(invoice, Keys.F2);
 
-            Assert.Equal(4, Copies(Printed("Printer1")));
-            Assert.Equal(2, Copies(Printed("Kitchen")));
+            Assert.Equal(2, Copies(Printed("Printer1")));
+            Assert.Equal(1, Copies(Printed("Kitchen")));
         }
     }
 }
