@@ -490,7 +490,10 @@ namespace FastFood.UserInterFace
                     }
                 }
                 else
+                using (DALBase.Transaction transaction = new DALBase.Transaction())
                 {
+                    // The old lines and till entry are removed and the lines written again in one
+                    // transaction, so a line that fails to insert leaves the invoice as it was.
                     if (refForosh.Delete(NumberPre, DatePre) < 1)
                     {
                         MessageBox.Show("فاكتور قبلي پيدا نشد", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -517,6 +520,7 @@ namespace FastFood.UserInterFace
                             }
                         }
                     }
+                    transaction.Commit();
                 }
 
                 // Cash is booked into the till only when the paid amount is above zero. A failed

@@ -1,7 +1,7 @@
 // Stand-in for SQL Server, which can't be had here. It listens on 127.0.0.1 and speaks as much
 // of TDS as the program's SqlClient calls need: PRELOGIN (no encryption), LOGIN7 (accepted; the
-// database it names is the MariaDB database served) and RPC requests, the stored-procedure
-// calls. Each call is handed to MariaDB as the same procedure with the same parameter names;
+// database it names is the MariaDB database served), RPC requests, the stored-procedure calls,
+// and transaction-manager requests, which begin, commit and roll back a MariaDB transaction. Each call is handed to MariaDB as the same procedure with the same parameter names;
 // its result sets, its affected row count and its errors go back to the program as SQL Server's.
 //
 // Usage: dotnet SqlServer.dll [port] [MariaDB connection string without a database]
@@ -38,7 +38,7 @@ namespace SqlServer
     /// <summary>One client connection and the MariaDB connection that serves it.</summary>
     class Session
     {
-        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, Attention = 0x06, Reply = 0x04;
+        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, Attention = 0x06, TransactionManager = 0x0E, Reply = 0x04;
         const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
         // SQL_Latin1_General_CP1_CI_AS: the collation sent with every text column.
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
@@ -68,6 +68,7 @@ namespace SqlServer
                     else if (type == Login7) Send(LoginReply(message));
                     else if (type == Rpc) Send(RpcReply(message));
                     else if (type == Attention) Send(Done(0xFD, DoneAttention, 0, 0));
+                    else if (type == TransactionManager) Send(TransactionReply(message));
                     else Send(ErrorReply(0xFD, 40000, "Only stored-procedure calls are served, not message type " + type));
                 }
             }
@@ -168,7 +169,7 @@ namespace SqlServer
             }
             TokenWriter reply = new TokenWriter();
             reply.EnvChange(1, database, "master");
-            reply.EnvChangeBytes(7, Collation);
+            reply.EnvChangeBytes(7, Collation, new byte[0]);
             if (requestedPacketSize >= 512 && requestedPacketSize <= 32767) packetSize = requestedPacketSize;
             reply.EnvChange(4, packetSize.ToString(CultureInfo.InvariantCulture), "4096");
             TokenWriter ack = new TokenWriter();
@@ -223,6 +224,24 @@ namespace SqlServer
             reply.Byte(0x79); // return status
             reply.UInt32(0);
             reply.Done(0xFE, 0, 0, 0);
+            return reply.ToArray();
+        }
+
+        // The one transaction a connection can hold here, named by this descriptor.
+        static readonly byte[] Descriptor = BitConverter.GetBytes(1L);
+
+        byte[] TransactionReply(byte[] request)
+        {
+            int kind = BitConverter.ToUInt16(request, (int)BitConverter.ToUInt32(request, 0)); // past ALL_HEADERS
+            string statement = kind == 5 ? "START TRANSACTION" : kind == 7 ? "COMMIT" : kind == 8 ? "ROLLBACK" : null;
+            if (statement == null)
+                return ErrorReply(0xFD, 40000, "Only begin, commit and rollback are served, not transaction request " + kind);
+            using (MySqlCommand command = new MySqlCommand(statement, db))
+                command.ExecuteNonQuery();
+            TokenWriter reply = new TokenWriter();
+            if (kind == 5) reply.EnvChangeBytes(8, Descriptor, new byte[0]);
+            else reply.EnvChangeBytes((byte)(kind == 7 ? 9 : 10), new byte[0], Descriptor);
+            reply.Done(0xFD, 0, 0, 0);
             return reply.ToArray();
         }
 
@@ -326,13 +345,14 @@ namespace SqlServer
             Token(0xE3, body.ToArray());
         }
 
-        public void EnvChangeBytes(byte type, byte[] newValue)
+        public void EnvChangeBytes(byte type, byte[] newValue, byte[] oldValue)
         {
             TokenWriter body = new TokenWriter();
             body.Byte(type);
             body.Byte(newValue.Length);
             body.Bytes(newValue);
-            body.Byte(0);
+            body.Byte(oldValue.Length);
+            body.Bytes(oldValue);
             Token(0xE3, body.ToArray());
         }
 

@@ -85,8 +85,8 @@ namespace FastFood.Tests
         public void AProcedureErrorReachesTheProgramAsSqlException()
         {
             SqlException error = Assert.Throws<SqlException>(() =>
-                new Forosh().Insert("1", "1", "1405/02/10", "13:05", "x", "1", "1", "", "False", "0", "9", "False"));
-            Assert.Contains("Number", error.Message);
+                new Sandogh().Insert("1405/02/10", "13:05", "1", "x", "", "1", "1405/02/10", ""));
+            Assert.Contains("Price", error.Message);
             Assert.Single(error.Errors);
         }
 

@@ -157,12 +157,16 @@ namespace FastFood.Tests
             save.PerformClick();
             invoice.txtCodeMoshtarek.Text = "";
             Ui.Press(invoice, Keys.F4);
+            invoice.txtCodeMoshtarek.Text = "1";
+            invoice.txtDetailsFaktor.Text = new string('x', 201);
+            Ui.Press(invoice, Keys.F4);
 
-            Assert.Equal(4, dialogs.Messages.Count);
+            Assert.Equal(5, dialogs.Messages.Count);
             Assert.Contains("موردي وارد نشده است", dialogs.Messages[0]);
             Assert.Contains("شماره وارد نشده است", dialogs.Messages[1]);
             Assert.Contains("كد مشترك نا معتبر است", dialogs.Messages[2]);
             Assert.Contains("كد مشترك وارد نشده است", dialogs.Messages[3]);
+            Assert.Contains("اطلاعات ذخيره نشد", dialogs.Messages[4]);
             Assert.False(invoice.IsDisposed);
             Assert.Equal("0", Db.Value("SELECT COUNT(*) FROM tblForosh"));
         }
@@ -234,6 +238,17 @@ namespace FastFood.Tests
             Assert.Equal(new[] { "1 3", "2 1" }, Db.Rows("SELECT IdKala, Count FROM tblForosh WHERE Number = 1 ORDER BY IdKala").ConvertAll(r => string.Join(" ", r)));
             Assert.Equal(new[] { "500000" }, Db.Rows("SELECT Price FROM tblSandogh").ConvertAll(r => r[0]));
             Assert.Equal("1", Db.Value("SELECT MIN(`Out`) FROM tblForosh"));
+
+            main.btnEditFaktor.PerformClick();
+            edit = Ui.Open<frmFaktorEdit>("frmFaktorEdit");
+            edit.txtCounts[1].Text = "5";
+            edit.txtDetailsFaktor.Text = new string('x', 201);
+            Ui.Get<Button>(edit, "btnSave").PerformClick();
+            Assert.Contains("اطلاعات ذخيره نشد", dialogs.Messages[dialogs.Messages.Count - 1]);
+            Assert.False(edit.IsDisposed);
+            Assert.Equal(new[] { "1 3", "2 1" }, Db.Rows("SELECT IdKala, Count FROM tblForosh WHERE Number = 1 ORDER BY IdKala").ConvertAll(r => string.Join(" ", r)));
+            Assert.Equal(new[] { "500000" }, Db.Rows("SELECT Price FROM tblSandogh").ConvertAll(r => r[0]));
+            edit.Dispose();
 
             main.txtNumberEdit.Text = "77";
             main.btnEditFaktor.PerformClick();
