@@ -65,9 +65,12 @@ namespace FastFood.DataAccessLayer
         {
             return Execute(commandType, commandText, parameters, command =>
             {
-                DataTable table = new DataTable();
-                new SqlDataAdapter(command).Fill(table);
-                return table;
+                using (SqlDataAdapter adapter = new SqlDataAdapter(command))
+                {
+                    DataTable table = new DataTable();
+                    adapter.Fill(table);
+                    return table;
+                }
             });
         }
 

@@ -1,8 +1,9 @@
 // Stand-in for SQL Server, which can't be had here. It listens on 127.0.0.1 and speaks as much
 // of TDS as the program's SqlClient calls need: PRELOGIN (no encryption), LOGIN7 (accepted; the
 // database it names is the MariaDB database served), RPC requests, the stored-procedure calls,
-// and transaction-manager requests, which begin, commit and roll back a MariaDB transaction. Each call is handed to MariaDB as the same procedure with the same parameter names;
-// its result sets, its affected row count and its errors go back to the program as SQL Server's.
+// and transaction-manager requests, which begin, commit and roll back a MariaDB transaction. Each
+// call is handed to MariaDB as the same procedure with the same parameter names; its result sets,
+// its affected row count and its errors go back to the program as SQL Server's.
 //
 // Usage: dotnet SqlServer.dll [port] [MariaDB connection string without a database]
 using System;
