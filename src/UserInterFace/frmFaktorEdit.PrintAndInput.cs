@@ -8,7 +8,6 @@ using FastFood.DataAccessLayer;
 using System.Data.SqlClient;
 using FastFood.Reports;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using TextBoxtest;
 
 namespace FastFood.UserInterFace
@@ -28,17 +27,12 @@ namespace FastFood.UserInterFace
             refFaktorPrint.SetParameterValue("@Number", txtNumber.Text);
             refFaktorPrint.SetParameterValue("@DateForosh", txtDateFaktor.Text);
 
-            frmPrint frm = new frmPrint();
             // rd is loaded from the same report file as refFaktorPrint. The parameters must be set
             // again on rd after SetDataSource, because rd is the document that is actually sent to
             // the printers.
             rd.FileName = refFaktorPrint.FileName;
-            ParameterFields pf = new ParameterFields();
 
             rd.SetDataSource(dtPrint);
-            string s = null;
-
-            s = rd.FileName;
             rd.SetParameterValue("@DateForosh", txtDateFaktor.Text);
             rd.SetParameterValue("@Number", txtNumber.Text);
             try
@@ -454,10 +448,10 @@ namespace FastFood.UserInterFace
                 this.Close();
             }
 
-            // KeyCode 65 to 90 covers the letters A to Z, whatever modifier is held (KeyValue holds
-            // the modifiers too under Mono). 91 and 92 are the Windows keys; they
-            // also fall in this range and are passed to the lookup as characters.
-            if ((int)e.KeyCode >= 65 && (int)e.KeyCode <= 92)
+            // Keys.A to Keys.Z are the letters, whatever modifier is held (KeyValue holds the
+            // modifiers too under Mono). Keys.LWin and Keys.RWin, the Windows keys, also fall in
+            // this range and are passed to the lookup as characters.
+            if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.RWin)
             {
                 string Detect = "";
                 char cha = (Char)e.KeyCode;
@@ -543,8 +537,8 @@ namespace FastFood.UserInterFace
 
         private void frmFaktorEdit_KeyUp(object sender, KeyEventArgs e)
         {
-            // 18 is the Alt (Menu) key code; releasing it clears the AltPress flag.
-            if ((int)e.KeyCode == 18)
+            // Keys.Menu is the Alt key; releasing it clears the AltPress flag.
+            if (e.KeyCode == Keys.Menu)
                 AltPress = false;
         }
 
