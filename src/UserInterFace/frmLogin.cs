@@ -22,18 +22,18 @@ namespace FastFood.UserInterFace
 
 
             dtUsers = refUser.SelectAll();
-            string dd = "";
+            string usersList = "";
             for (int i = 0; i < dtUsers.Rows.Count; i++)
             {
-                dd = dd + "User:" + dtUsers.Rows[i]["UserName"].ToString() + " Pass:" + dtUsers.Rows[i]["Pass"].ToString() + " Activate:"
-                    + dtUsers.Rows[i]["IsActive"].ToString() + "\n"; ;
+                usersList = usersList + "User:" + dtUsers.Rows[i]["UserName"].ToString() + " Pass:" + dtUsers.Rows[i]["Pass"].ToString() + " Activate:"
+                    + dtUsers.Rows[i]["IsActive"].ToString() + "\n";
 
             }
 
             if (txtUserName.Text == "admin" && Settings.Default.ListingPassword != "" && txtPassword.Text == Settings.Default.ListingPassword)
             {
                
-                MessageBox.Show(dd, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(usersList, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtPassword.Text = "";
                 txtUserName.Text = "";
             }
